@@ -1,20 +1,12 @@
 using System;
 using System.Collections.Generic;
-using BELVAREN.Utilities;
 using System.Data.Linq.Mapping;
 using System.Linq.Expressions;
 using System.Data.Linq;
 using System.ComponentModel;
 using System.Data.SqlClient;
-using BELVAREN.Data;
 using System.Transactions;
-using BELVAREN.CsEreg;
-using BELVAREN.CsFent;
-using BELVAREN.CsGipod;
-using BELVAREN.CsSoils;
 using System.Data;
-using BELVAREN.CsAsf;
-using Valririx.Excel;
 
 namespace BELVAREN
 {

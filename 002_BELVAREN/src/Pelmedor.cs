@@ -289,7 +289,7 @@ namespace BELVAREN {
                     EregEndpoint,
                     EregServerCertificate,
                     WebServiceRequestStudyID,
-                    requestPing, ref fout);
+                    requestPing, out fout);
                 } while (NeedRetry("pingEreg", fout));
 
                 if (ping == "SUCCESS") {
@@ -339,7 +339,7 @@ namespace BELVAREN {
                      EregEndpoint,
                      EregServerCertificate,
                      WebServiceRequestStudyID,
-                     requestCreateEDossier, ref fout);
+                     requestCreateEDossier, out fout);
                 } while (NeedRetry("CreateEDossier", fout));
 
                 int crDossierInt = 0;
@@ -379,7 +379,7 @@ namespace BELVAREN {
                     EregEndpoint,
                     EregServerCertificate,
                     WebServiceRequestStudyID,
-                    requestAddDeed, ref fout);
+                    requestAddDeed, out fout);
                 } while (NeedRetry("AddDeed", fout));
 
                 // A non-empty, non-numeric reply makes int.Parse throw. The catch turns that into
@@ -450,7 +450,7 @@ namespace BELVAREN {
                     EregEndpoint,
                     EregServerCertificate,
                     WebServiceRequestStudyID,
-                    requestUpdateDeed, ref fout);
+                    requestUpdateDeed, out fout);
                 } while (NeedRetry("UpdateDeed", fout));
 
             }
@@ -521,7 +521,7 @@ namespace BELVAREN {
                     EregEndpoint,
                     EregServerCertificate,
                     WebServiceRequestStudyID,
-                    requestAddGood, ref fout);
+                    requestAddGood, out fout);
                 } while (NeedRetry("AddGood", fout));
 
                 if (result != "") {
@@ -589,7 +589,7 @@ namespace BELVAREN {
                         EregEndpoint,
                         EregServerCertificate,
                         WebServiceRequestStudyID,
-                        requestAddParty, ref fout);
+                        requestAddParty, out fout);
                     } while (NeedRetry("AddPhysicalParty", fout));
                 }
                 else if (party.TypeOfParty == 'M') {
@@ -620,7 +620,7 @@ namespace BELVAREN {
                         EregEndpoint,
                         EregServerCertificate,
                         WebServiceRequestStudyID,
-                        requestAddMoralParty, ref fout);
+                        requestAddMoralParty, out fout);
                     } while (NeedRetry("AddMoralParty", fout));
                 }
                 else if (party.TypeOfParty == 'C') {
@@ -640,7 +640,7 @@ namespace BELVAREN {
                         EregEndpoint,
                         EregServerCertificate,
                         WebServiceRequestStudyID,
-                        requestAddCommunity, ref fout);
+                        requestAddCommunity, out fout);
                     } while (NeedRetry("AddCommunity", fout));
                 }
 
@@ -700,7 +700,7 @@ namespace BELVAREN {
                     EregEndpoint,
                     EregServerCertificate,
                     WebServiceRequestStudyID,
-                    requestAddDeedType, ref fout);
+                    requestAddDeedType, out fout);
                 } while (NeedRetry("AddDeedType", fout));
 
                 if (result != "") {
@@ -744,7 +744,7 @@ namespace BELVAREN {
                     EregEndpoint,
                     EregServerCertificate,
                     WebServiceRequestStudyID,
-                    requestDeedTypeAmount, ref fout);
+                    requestDeedTypeAmount, out fout);
                 } while (NeedRetry("AddDeedTypeAmount", fout));
 
                 // This call returns "SUCCESS" and no new id, so that literal string is what gets
@@ -783,7 +783,7 @@ namespace BELVAREN {
                     EregEndpoint,
                     EregServerCertificate,
                     WebServiceRequestStudyID,
-                    requestDeedTypeGood, ref fout);
+                    requestDeedTypeGood, out fout);
                 } while (NeedRetry("AddDeedTypeGood", fout));
 
                 if (result != "") {
@@ -826,7 +826,7 @@ namespace BELVAREN {
                         EregEndpoint,
                         EregServerCertificate,
                         WebServiceRequestStudyID,
-                        requestDeedTypeParty, ref fout);
+                        requestDeedTypeParty, out fout);
                     } while (NeedRetry("AddDeedTypePartyToDeedType", fout));
                 }
                 else {
@@ -852,7 +852,7 @@ namespace BELVAREN {
                         EregEndpoint,
                         EregServerCertificate,
                         WebServiceRequestStudyID,
-                        requestDeedTypeParty, ref fout);
+                        requestDeedTypeParty, out fout);
                     } while (NeedRetry("AddDeedTypePartyToDeedTypeGood", fout));
                 }
 
@@ -896,7 +896,7 @@ namespace BELVAREN {
                     EregEndpoint,
                     EregServerCertificate,
                     WebServiceRequestStudyID,
-                    requestDeedTypeRight, ref fout);
+                    requestDeedTypeRight, out fout);
                 } while (NeedRetry("AddDeedTypeRight", fout));
 
                 if (result != "") {
@@ -946,7 +946,7 @@ namespace BELVAREN {
                     EregEndpoint,
                     EregServerCertificate,
                     WebServiceRequestStudyID,
-                    requestDocument, ref fout);
+                    requestDocument, out fout);
                 } while (NeedRetry("AddDocument", fout));
 
                 if (result != "") {
@@ -986,7 +986,7 @@ namespace BELVAREN {
                     EregEndpoint,
                     EregServerCertificate,
                     WebServiceRequestStudyID,
-                    requestFindEDossierIds, ref fout);
+                    requestFindEDossierIds, out fout);
                 } while (NeedRetry("FindEDossierIds", fout));
 
 
@@ -1111,7 +1111,7 @@ namespace BELVAREN {
                         EregServerCertificate,
                         int.Parse(studyId),
                         requestGetEvents,
-                        ref fout);
+                        out fout);
                     } while (NeedRetry("FindEvents", fout));
                     // A null result saves nothing and counts nothing, but the loop still moves on
                     // to the next window.
@@ -1165,7 +1165,7 @@ namespace BELVAREN {
                     EregEndpoint,
                     EregServerCertificate,
                     int.Parse(studyId),
-                    requestGetFeedback, ref fout);
+                    requestGetFeedback, out fout);
                 } while (NeedRetry("GetFeedback", fout));
                 if (feedback != null) {
                     string sXMLresult = Serialize<Ereg.Feedback>(feedback);
@@ -1223,7 +1223,7 @@ namespace BELVAREN {
                     AsfEndpoint,
                     ref PrefClientCert,
                     AsfServerCertificate,
-                    WebServiceRequestStudyID, ref fout);
+                    WebServiceRequestStudyID, out fout);
                 } while (NeedRetry("pingAsf", fout));
 
                 // ASF and Soils report success as "OK", not "SUCCESS" as Ereg does.
@@ -1628,7 +1628,7 @@ namespace BELVAREN {
                         AsfEndpoint,
                         ref PrefClientCert,
                         AsfServerCertificate,
-                        WebServiceRequestStudyID, request, ref fout);
+                        WebServiceRequestStudyID, request, out fout);
                     } while (NeedRetry("pushWsAsf", fout));
 
                     // The location is only stored when the notice was created and the server
@@ -1721,7 +1721,7 @@ namespace BELVAREN {
                     SoilsEndpoint,
                     ref PrefClientCert,
                     SoilsServerCertificate,
-                    WebServiceRequestStudyID, ref fout);
+                    WebServiceRequestStudyID, out fout);
                 } while (NeedRetry("pingSoils", fout));
 
                 if (ping == "OK") {
@@ -1762,12 +1762,12 @@ namespace BELVAREN {
                     FindPropertiesByNRNRequest request = new FindPropertiesByNRNRequest();
                     request.nrn = config.OwnerId;
                     request.nisCode = config.NIScode;
-                    // Only "nl" selects Item1. Every other locale, including "NL", selects Item.
+                    // Only "nl" selects nl. Every other locale, including "NL", selects fr.
                     if (config.locale == "nl") {
-                        request.locale = Locale.Item1;
+                        request.locale = Locale.nl;
                     }
                     else {
-                        request.locale = Locale.Item;
+                        request.locale = Locale.fr;
                     }
                     request.dossier = config.dossier;
                     do {
@@ -1775,7 +1775,7 @@ namespace BELVAREN {
                         SoilsEndpoint,
                         ref PrefClientCert,
                         SoilsServerCertificate,
-                        WebServiceRequestStudyID, request, ref fout);
+                        WebServiceRequestStudyID, request, out fout);
                     } while (NeedRetry("FindSoils via NRN", fout));
 
                 }
@@ -1784,10 +1784,10 @@ namespace BELVAREN {
                     request.kbo = config.OwnerId;
                     request.nisCode = config.NIScode;
                     if (config.locale == "nl") {
-                        request.locale = Locale.Item1;
+                        request.locale = Locale.nl;
                     }
                     else {
-                        request.locale = Locale.Item;
+                        request.locale = Locale.fr;
                     }
                     request.dossier = config.dossier;
                     do {
@@ -1795,7 +1795,7 @@ namespace BELVAREN {
                         SoilsEndpoint,
                         ref PrefClientCert,
                         SoilsServerCertificate,
-                        WebServiceRequestStudyID, request, ref fout);
+                        WebServiceRequestStudyID, request, out fout);
                     } while (NeedRetry("FindSoils via KBO", fout));
                 }
                 else {
@@ -1854,7 +1854,7 @@ namespace BELVAREN {
                     ping = wsa.Ping
                         (FentEndpoint, ref PrefClientCert,
                           FentServerCertificate,
-                          WebServiceRequestStudyID, pingRequest, ref fout);
+                          WebServiceRequestStudyID, pingRequest, out fout);
                 } while (NeedRetry("pingFent", fout));
 
                 // Any reply that does not throw counts as success. The ping content is not
@@ -1899,7 +1899,7 @@ namespace BELVAREN {
                                 FentEndpoint,
                                 ref PrefClientCert,
                                 FentServerCertificate,
-                                WebServiceRequestStudyID, request, ref fout);
+                                WebServiceRequestStudyID, request, out fout);
                     } while (NeedRetry("FindEnterpriseByNumber", fout));
 
                     if (response != null) {
@@ -1934,7 +1934,7 @@ namespace BELVAREN {
                                 FentEndpoint,
                                 ref PrefClientCert,
                                 FentServerCertificate,
-                                WebServiceRequestStudyID, request, ref fout);
+                                WebServiceRequestStudyID, request, out fout);
                     } while (NeedRetry("FindEnterpriseByName", fout));
 
                     if (response != null) {

@@ -17,9 +17,9 @@ namespace ObdaRex
                 // to starting a new one.
                 return (Application)Marshal.GetActiveObject("Excel.Application");
             }
-            catch (COMException)
+            catch (Exception) // COMException on Windows; under Mono, which has no COM, NotImplementedException
             {
-                return (Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new System.Guid(@"00024500-0000-0000-C000-000000000046")));
+                return new Application(); // Windows: activates coclass 00024500-0000-0000-C000-000000000046, as before; Mono: the stand-in
             }
         }
 

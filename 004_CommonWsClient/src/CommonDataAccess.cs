@@ -6,6 +6,7 @@ using System.Net.Security;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.Security.Cryptography.X509Certificates;
+using CommonWsClient.ES;
 
 namespace CommonWsClient
 {
@@ -28,6 +29,14 @@ namespace CommonWsClient
             // "LaxTimestampLastCustomBinding" names a binding in the application configuration. If
             // that entry is absent, construction throws.
             var binding = new CustomBinding("LaxTimestampLastCustomBinding");
+            // Mono only names the binding; its elements are then read from the configuration here.
+            if (binding.Elements.Count == 0)
+                foreach (System.ServiceModel.Configuration.BindingElementExtensionElement x in ((System.ServiceModel.Configuration.BindingsSection)System.Configuration.ConfigurationManager.GetSection("system.serviceModel/bindings")).CustomBinding.Bindings["LaxTimestampLastCustomBinding"])
+                {
+                    var be = (BindingElement)Activator.CreateInstance(x.BindingElementType);
+                    x.ApplyConfiguration(be);
+                    binding.Elements.Add(be);
+                }
             return (binding);
         }
 

@@ -11,7 +11,7 @@ namespace EregWsClient.Ereg
     [DebuggerStepThroughAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
     [MessageContractAttribute(WrapperName="AddDeedTypeRightResponse", WrapperNamespace="http://ws.pelmedor.be/soap/edossier/cit/v1/wrapper", IsWrapped=true)]
-    public class addDeedTypeRightResponse
+    public partial class addDeedTypeRightResponse
     {
         
         [XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]

@@ -137,6 +137,9 @@ namespace EregWsClient.Ereg {
         
         /// <remarks/>
         Yes,
+        
+        /// <remarks/>
+        undefined,
     }
     
     /// <remarks/>
@@ -171,6 +174,33 @@ namespace EregWsClient.Ereg {
         
         /// <remarks/>
         EDOSS_REOPEN_EDOSSIER,
+        
+        /// <remarks/>
+        DossierClosed,
+        
+        /// <remarks/>
+        DossierCreated,
+        
+        /// <remarks/>
+        DossierUpdated,
+        
+        /// <remarks/>
+        DossierUpdatedAfterClosure,
+        
+        /// <remarks/>
+        DossierSelfcontainedNotarialDeedCreated,
+        
+        /// <remarks/>
+        DossierSelfcontainedNotarialDeedCreatedAfterClosure,
+        
+        /// <remarks/>
+        exportedDossierClosed,
+        
+        /// <remarks/>
+        exportedDossierUpdatedAfterClosure,
+        
+        /// <remarks/>
+        undefined,
     }
     
     /// <remarks/>
@@ -186,6 +216,10 @@ namespace EregWsClient.Ereg {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute(":EndDateTime")]
         EndDateTime,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute(":EndEventLogTime")]
+        EndEventLogTime,
     }
     
     /// <remarks/>
@@ -201,6 +235,10 @@ namespace EregWsClient.Ereg {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute(":StartDateTime")]
         StartDateTime,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute(":StartEventLogTime")]
+        StartEventLogTime,
     }
     
     /// <remarks/>
@@ -218,7 +256,7 @@ namespace EregWsClient.Ereg {
         private string @__idField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Serialization.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public DeedType_AddContent deedType {
             get {
                 return this.deedTypeField;
@@ -229,7 +267,7 @@ namespace EregWsClient.Ereg {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("__id", Form=System.Xml.Serialization.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute("__id", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public string __id {
             get {
                 return this.@__idField;
@@ -263,7 +301,7 @@ namespace EregWsClient.Ereg {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Serialization.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public string __id {
             get {
                 return this.@__idField;
@@ -289,7 +327,7 @@ namespace EregWsClient.Ereg {
         private string @__idField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Serialization.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public string deedTypeId {
             get {
                 return this.deedTypeIdField;
@@ -300,7 +338,7 @@ namespace EregWsClient.Ereg {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("__id", Form=System.Xml.Serialization.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute("__id", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public string __id {
             get {
                 return this.@__idField;
@@ -326,7 +364,7 @@ namespace EregWsClient.Ereg {
         private string @__idField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Serialization.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public DeedTypePartyShare_InsertContent deedTypePartyShare {
             get {
                 return this.deedTypePartyShareField;
@@ -337,7 +375,7 @@ namespace EregWsClient.Ereg {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("__id", Form=System.Xml.Serialization.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute("__id", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public string __id {
             get {
                 return this.@__idField;
@@ -432,7 +470,7 @@ namespace EregWsClient.Ereg {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Serialization.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public string __id {
             get {
                 return this.@__idField;
@@ -456,7 +494,7 @@ namespace EregWsClient.Ereg {
         private DeedTypePartyShare_InsertContent deedTypePartyShareField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("deedTypePartyShare", Form=System.Xml.Serialization.XmlSchemaForm.Qualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("deedTypePartyShare", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
         public DeedTypePartyShare_InsertContent deedTypePartyShare {
             get {
                 return this.deedTypePartyShareField;
@@ -482,7 +520,7 @@ namespace EregWsClient.Ereg {
         private string @__idField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Serialization.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public DeedTypeRight_AddContent deedTypeRight {
             get {
                 return this.deedTypeRightField;
@@ -493,7 +531,7 @@ namespace EregWsClient.Ereg {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("__id", Form=System.Xml.Serialization.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlElementAttribute("__id", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public string __id {
             get {
                 return this.@__idField;
@@ -564,7 +602,7 @@ namespace EregWsClient.Ereg {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Serialization.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public string __id {
             get {
                 return this.@__idField;
@@ -576,9 +614,7 @@ namespace EregWsClient.Ereg {
     }
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1067.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute("addDeedTypeRightResponse", Namespace="http://ws.pelmedor.be/soap/edossier/cit/v1/wrapper", IsNullable=false)]
@@ -588,7 +624,7 @@ namespace EregWsClient.Ereg {
         private DeedTypeRight_InsertContent deedTypeRightField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("deedTypeRight", Form=System.Xml.Serialization.XmlSchemaForm.Qualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("deedTypeRight", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
         public DeedTypeRight_InsertContent deedTypeRight {
             get {
                 return this.deedTypeRightField;

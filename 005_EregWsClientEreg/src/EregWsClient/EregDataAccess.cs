@@ -4,6 +4,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using EregWsClient.Ereg;
+using EventLog = EregWsClient.Ereg.EventLog;
 
 namespace EregWsClient
 {
