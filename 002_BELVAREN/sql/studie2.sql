@@ -2,6 +2,7 @@
 -- al_parameter for the raw query of Accessor.getAlParameter, and dbo."WsasfLinks". Read through the SQL Server
 -- stand-in (stubs/SqlServer), which quotes the [bracketed] names LINQ to SQL sends, so names keep their case here.
 -- Load into an empty database as its owner (stubs/start.sh does).
+-- Char(n) with n > 1 is varchar(n) here: a padded char(n) value no longer equals itself in the WHERE of an update.
 
 CREATE SCHEMA dbo;
 
@@ -15,7 +16,7 @@ CREATE OPERATOR public.= (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = dbo.
 -- crMoralParty (BELVAREN.cs)
 CREATE TABLE dbo."crMoralParty" (
   "crParty" integer NOT NULL,
-  "VATNumber" char(10),
+  "VATNumber" varchar(10),
   "CompanyName" varchar(255),
   "LegalForm" varchar(20),
   "LegalFormDescr" varchar(100),
@@ -144,7 +145,7 @@ CREATE TABLE dbo."crRealEstateType" (
 -- crPhysicalParty (CsAccess.cs)
 CREATE TABLE dbo."crPhysicalParty" (
   "crParty" integer NOT NULL,
-  "NRNumber" char(11),
+  "NRNumber" varchar(11),
   "FirstName" varchar(50),
   "LastName" varchar(100),
   "BirthDate" timestamp(3),
@@ -202,7 +203,7 @@ CREATE TABLE dbo."crSoilsRequest" (
   "OwnerKind" char(1) NOT NULL,
   "OwnerId" varchar(11) NOT NULL,
   "NIScode" varchar(5) NOT NULL,
-  "locale" char(2) NOT NULL,
+  "locale" varchar(2) NOT NULL,
   "tijdstip" timestamp(3) NOT NULL,
   "gebruiker" varchar(16) NOT NULL,
   "crData" xml,
@@ -216,7 +217,7 @@ CREATE TABLE dbo."crFentRequest" (
   "session" integer NOT NULL,
   "dossierReference" varchar(10) NOT NULL,
   "requestType" char(1) NOT NULL,
-  "language" char(2) NOT NULL,
+  "language" varchar(2) NOT NULL,
   "enterpriseNumber" varchar(10),
   "needHistory" char(1),
   "enterpriseName" varchar(100),
@@ -245,7 +246,7 @@ CREATE TABLE dbo."wsasfpersoon" (
   "wsasf" integer NOT NULL,
   "key" varchar(4) NOT NULL,
   "natuurlijk" char(1) NOT NULL,
-  "persoon" char(8) NOT NULL,
+  "persoon" varchar(8) NOT NULL,
   "name" varchar(160) NOT NULL,
   "foundInAuthenticSource" char(1) NOT NULL,
   "subjectToVAT" char(1) NOT NULL,
@@ -261,7 +262,7 @@ CREATE TABLE dbo."wsasfpersoon" (
   "postalBox" varchar(10),
   "stateOrProvince" varchar(50),
   "complement" varchar(50),
-  "countrycode" char(2),
+  "countrycode" varchar(2),
   "InheritanceRole" char(1),
   "share" varchar(12),
   PRIMARY KEY ("wsasfpersoon")
@@ -283,7 +284,7 @@ CREATE TABLE dbo."wsasfgoed" (
   "postalBox" varchar(10),
   "stateOrProvince" varchar(50),
   "complement" varchar(50),
-  "countrycode" char(2),
+  "countrycode" varchar(2),
   "divisionNumber" integer NOT NULL,
   "sectionNumber" char(1) NOT NULL,
   "cadastralParcel" varchar(150) NOT NULL,
@@ -325,7 +326,7 @@ CREATE TABLE dbo."crGood" (
   "ExponentLetter" char(1),
   "ExponentNumeral" varchar(3),
   "Partition" varchar(20),
-  "Article" char(5) NOT NULL,
+  "Article" varchar(5) NOT NULL,
   "CreationDate" timestamp(3),
   "LastUpdateDate" timestamp(3),
   "crStatus" varchar(50) NOT NULL,
@@ -470,13 +471,13 @@ CREATE TABLE dbo.al_parameter (
   waarde varchar(2000)
 );
 
--- Links of one ASF notice: every good of the notice with every person of the same notice.
+-- Links of one ASF notice: every good of the notice with every person of it that pushWsAsf sends (natuurlijk J or N).
 CREATE FUNCTION dbo."WsasfLinks"(param integer) RETURNS TABLE (goedkey varchar(4), persoonkey varchar(4))
 LANGUAGE sql STABLE AS $$
   SELECT g."key", p."key"
   FROM dbo.wsasf a
   JOIN dbo.wsasfgoed g ON g.wsasf = a.wsasf
   JOIN dbo.wsasfpersoon p ON p.wsasf = a.wsasf
-  WHERE a.wsasf = param
+  WHERE a.wsasf = param AND p.natuurlijk IN ('J', 'N')
   ORDER BY g."key", p."key"
 $$;

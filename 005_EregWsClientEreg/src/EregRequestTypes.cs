@@ -1512,7 +1512,55 @@ namespace EregWsClient.Ereg {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.pelmedor.be/soap/edossier/cit/v1/model")]
-    public class EventLog {
+    public class EventLog : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string edossierIdField;
+        
+        private EventLogCode_Type eventLogCodeField;
+        
+        private System.DateTime eventLogTimeField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string EdossierId {
+            get {
+                return this.edossierIdField;
+            }
+            set {
+                this.edossierIdField = value;
+                this.RaisePropertyChanged("EdossierId");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public EventLogCode_Type EventLogCode {
+            get {
+                return this.eventLogCodeField;
+            }
+            set {
+                this.eventLogCodeField = value;
+                this.RaisePropertyChanged("EventLogCode");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public System.DateTime EventLogTime {
+            get {
+                return this.eventLogTimeField;
+            }
+            set {
+                this.eventLogTimeField = value;
+                this.RaisePropertyChanged("EventLogTime");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1067.0")]

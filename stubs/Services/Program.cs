@@ -21,6 +21,7 @@ namespace Services
             Host(typeof(FentService), typeof(FentWsClient.Fent.FindEnterpriseService), "Fent");
             Host(typeof(SoilsService), typeof(SoilsWsClient.Soils.SoilsEndpoint), "Soils");
             Host(typeof(AsfService), typeof(AsfWsClient.Asf.AsfService), "Asf");
+            Host(typeof(EregService), typeof(EregWsClient.Ereg.CitEndPoint), "Ereg");
 
             Thread.Sleep(Timeout.Infinite);
         }

@@ -26,7 +26,7 @@ namespace BELVAREN.Tests {
             var binding = new CustomBinding(new TextMessageEncodingBindingElement(MessageVersion.Soap11, System.Text.Encoding.UTF8), new HttpTransportBindingElement());
             var host = new ServiceHost(typeof(HeaderEcho), new Uri(address));
             host.AddServiceEndpoint(typeof(IHeaderEcho), binding, "");
-            host.Open();
+            TestPorts.Open(host);
             try {
                 var factory = new ChannelFactory<IHeaderEcho>(binding, new EndpointAddress(address));
                 factory.Endpoint.Behaviors.Add(new CustomEndpointBehavior("studyInfo", "urn:test:study", "studyId", 350027));
