@@ -23,7 +23,7 @@ namespace Services
         // Every request received (the inner *Request object), in order.
         public static readonly List<object> Received = new List<object>();
         // The events caused, with the study of their dossier.
-        public static readonly List<KeyValuePair<long, EventLog>> Events = new List<KeyValuePair<long, EventLog>>();
+        static readonly List<KeyValuePair<long, EventLog>> Events = new List<KeyValuePair<long, EventLog>>();
 
         class Entry
         {

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
+using System.Threading;
 using EregWsClient.Ereg;
 using Xunit;
 using EregStandIn = Services.EregService;
@@ -10,12 +11,15 @@ namespace BELVAREN.Tests {
     /// <summary>Ereg jobs against the Ereg stand-in hosted in-process (keys 4000-4899).</summary>
     public class EregTests : IDisposable {
         const string Study = "350027";
-        readonly ServiceHost host;
+        ServiceHost host;
 
         public EregTests() {
             Program.SetContexts();
             var baseAddress = "http://127.0.0.1:" + TestPorts.Free() + "/";
-            host = Services.Program.Host(typeof(EregStandIn), typeof(CitEndPoint), "Ereg", baseAddress);
+            // Opened on a thread of its own: Mono's ServiceHost.Open leaves an ambient transaction on the opening thread.
+            var opener = new Thread(() => host = Services.Program.Host(typeof(EregStandIn), typeof(CitEndPoint), "Ereg", baseAddress));
+            opener.Start();
+            opener.Join();
             Pelmedor.EregEndpoint = baseAddress + "Ereg";
         }
 
