@@ -1,4 +1,4 @@
-// Stands in for the government web services (FENT; later Soils, ASF, Ereg): one Mono console program that hosts
+// Stands in for the government web services (FENT, Soils, ASF, Ereg): one Mono console program that hosts
 // each service stand-in with ServiceHost under the base address given as its argument, e.g. http://127.0.0.1:8701/
 // Prints "listening <address>" per service once it accepts calls, then runs until killed.
 using System;
