@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.ServiceModel;
-using System.Threading;
 using AsfWsClient.Asf;
 using Xunit;
 using AsfStandIn = Services.AsfService;
@@ -13,13 +12,7 @@ namespace BELVAREN.Tests {
 
         public AsfTests() {
             Program.SetContexts();
-            var baseAddress = "http://127.0.0.1:" + TestPorts.Free() + "/";
-            // Mono's ServiceHost.Open leaves an ambient System.Transactions transaction on the opening thread, which
-            // the next database call would try to enlist in: open it on a thread of its own.
-            var opener = new Thread(() => host = Services.Program.Host(typeof(AsfStandIn), typeof(AsfService), "Asf", baseAddress));
-            opener.Start();
-            opener.Join();
-            Pelmedor.AsfEndpoint = baseAddress + "Asf";
+            host = TestPorts.Host(typeof(AsfStandIn), typeof(AsfService), "Asf", out Pelmedor.AsfEndpoint);
         }
 
         public void Dispose() {

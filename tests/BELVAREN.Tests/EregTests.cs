@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
-using System.Threading;
 using EregWsClient.Ereg;
 using Xunit;
 using EregStandIn = Services.EregService;
@@ -15,21 +14,12 @@ namespace BELVAREN.Tests {
 
         public EregTests() {
             Program.SetContexts();
-            var baseAddress = "http://127.0.0.1:" + TestPorts.Free() + "/";
-            // Opened on a thread of its own: Mono's ServiceHost.Open leaves an ambient transaction on the opening thread.
-            var opener = new Thread(() => host = Services.Program.Host(typeof(EregStandIn), typeof(CitEndPoint), "Ereg", baseAddress));
-            opener.Start();
-            opener.Join();
-            Pelmedor.EregEndpoint = baseAddress + "Ereg";
+            host = TestPorts.Host(typeof(EregStandIn), typeof(CitEndPoint), "Ereg", out Pelmedor.EregEndpoint);
         }
 
         public void Dispose() {
             host.Close();
             Program.SetContexts();
-        }
-
-        static MelteTecDataClassesDataContext Db() {
-            return new MelteTecDataClassesDataContext(Pelmedor.ConStr);
         }
 
         static string FilePath(int k) {
@@ -42,7 +32,7 @@ namespace BELVAREN.Tests {
         static void Rows(int k, string itpReference = "ITP", Action<crDeed> deed = null, Action<crGood> good = null,
                          Action<crPhysicalParty> person = null, Action<crMoralParty> company = null, Action<crDeedType> deedType = null) {
             File.WriteAllBytes(FilePath(k), new byte[] { 37, 80, 68, 70 });
-            using (var dc = Db()) {
+            using (var dc = DataTests.Db()) {
                 foreach (var t in new[] { "crDeedTypeRight", "crDeedTypeParty", "crDeedTypeGood", "crDeedTypeAmount", "crDeedType", "crDocument",
                                           "crDeedComPrem.crDeed", "crDeed", "crGood", "crCommunity.crParty", "crPhysicalParty.crParty",
                                           "crMoralParty.crParty", "crParty", "crDossier" }) {
@@ -100,7 +90,7 @@ namespace BELVAREN.Tests {
 
         // Asserts that the job answered the id it stored on its row, and returns that id.
         static int Stored(string result, Func<MelteTecDataClassesDataContext, int> read) {
-            using (var dc = Db()) {
+            using (var dc = DataTests.Db()) {
                 int id = read(dc);
                 Assert.Equal(result, id.ToString());
                 return id;
@@ -135,7 +125,7 @@ namespace BELVAREN.Tests {
             Assert.Equal("0123456789", Sent<AddMoralPartyRequest>().MoralParty.VATNumber);
             Assert.Equal(parties[0] + "/" + parties[1], Sent<AddCommunityRequest>().Community.PhysicalPartyId1 + "/" + Sent<AddCommunityRequest>().Community.PhysicalPartyId2);
 
-            using (var dc = Db()) {
+            using (var dc = DataTests.Db()) {
                 dc.GetTable<crDeed>().Single(r => r.crDeed1 == 4000).MainGoodId = good;
                 dc.SubmitChanges();
             }
@@ -146,7 +136,7 @@ namespace BELVAREN.Tests {
 
             int deedType = Stored(Pelmedor.AddDeedType(deed, 4000), dc => dc.GetTable<crDeedType>().Single(r => r.crDeedType1 == 4000).DeedTypeId);
             Assert.Equal("SUCCESS", Pelmedor.AddDeedTypeAmount(deedType, 4000));
-            using (var dc = Db())
+            using (var dc = DataTests.Db())
                 Assert.Equal('J', dc.GetTable<crDeedTypeAmount>().Single(r => r.crDeedTypeAmount1 == 4000).RegisteredOnline);
             int deedTypeGood = Stored(Pelmedor.AddDeedTypeGood(deedType, good, 4000),
                 dc => dc.GetTable<crDeedTypeGood>().Single(r => r.crDeedTypeGood1 == 4000).DeedTypeGoodId);
@@ -162,7 +152,7 @@ namespace BELVAREN.Tests {
             Assert.Equal("ereg-4000.pdf 4", Sent<AddDocumentRequest>().Document.Filename + " " + Sent<AddDocumentRequest>().Document.DocumentData.Length);
 
             Assert.Equal(document.ToString(), Pelmedor.GetFeedback(document, Study));
-            using (var dc = Db()) {
+            using (var dc = DataTests.Db()) {
                 var feedback = dc.GetTable<getFeedback>().Single(r => r.FeedbackId == document).crData;
                 Assert.Equal(document + " ereg-4000.pdf", feedback.Element("FeedBackId").Value + " " + feedback.Element("Comment").Value);
             }
@@ -171,7 +161,7 @@ namespace BELVAREN.Tests {
             // updates; the document's EDOSS_EXPEDITION_FEEDBACK_ACCEPTED is not among the codes asked.
             Assert.Equal(15, Pelmedor.GetEvents(DateTime.Today.AddDays(-8).ToString("yyyyMMdd"), d.ToString(), Study));
             Assert.Equal(d.ToString(), Sent<FindEventsRequest>().EdossierId);
-            using (var dc = Db()) {
+            using (var dc = DataTests.Db()) {
                 var saved = dc.GetTable<getEvent>().Where(r => r.StudyId == Study && r.StartDate >= DateTime.Today.AddDays(-8)).ToList();
                 Assert.Equal(DateTime.Today.AddDays(-1), saved.Single().StartDate);
                 Assert.Equal(15, saved.Single().crData.Elements().Count());
@@ -247,7 +237,7 @@ namespace BELVAREN.Tests {
             Assert.Equal("-13", Pelmedor.AddDocument(deed, 4401));
             Assert.Equal(received, EregStandIn.Received.Count);
             Assert.Equal("-20", Pelmedor.AddDeedType(999999, 4400));
-            using (var dc = Db())
+            using (var dc = DataTests.Db())
                 Assert.Equal(0, dc.GetTable<crDeedType>().Single(r => r.crDeedType1 == 4400).DeedTypeId);
         }
     }

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
-using System.ServiceModel.Description;
 using FentWsClient.Fent;
 using Xunit;
 
@@ -12,7 +10,7 @@ namespace BELVAREN.Tests {
         public static int Calls;
         public PingResponse1 Ping(PingRequest request) {
             if (++Calls < 3)
-                throw new FaultException("Timestamp error: the message is not yet valid");
+                throw Services.Common.Fault("Timestamp error: the message is not yet valid");
             return new PingResponse1(new PingResponse { PingResult = "OK" });
         }
         public FindByEnterpriseNumberResponse FindByEnterpriseNumber(FindByEnterpriseNumberRequest request) { throw new NotSupportedException(); }
@@ -63,12 +61,8 @@ namespace BELVAREN.Tests {
 
         [Fact]
         public void TimestampErrorIsRetried() {
-            var address = "http://127.0.0.1:" + TestPorts.Free() + "/Fent";
-            var host = new ServiceHost(typeof(TimestampFailingFent), new Uri(address));
-            host.AddServiceEndpoint(typeof(FindEnterpriseService),
-                new CustomBinding(new TextMessageEncodingBindingElement(MessageVersion.Soap11, System.Text.Encoding.UTF8), new HttpTransportBindingElement()), "");
-            host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
-            TestPorts.Open(host);
+            string address;
+            var host = TestPorts.Host(typeof(TimestampFailingFent), typeof(FindEnterpriseService), "Fent", out address);
             try {
                 Pelmedor.FentEndpoint = address;
                 TimestampFailingFent.Calls = 0;

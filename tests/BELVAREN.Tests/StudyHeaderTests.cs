@@ -1,6 +1,5 @@
 using System;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
 using CommonWsClient.ES;
 using Xunit;
 
@@ -22,13 +21,10 @@ namespace BELVAREN.Tests {
     public class StudyHeaderTests {
         [Fact]
         public void CustomEndpointBehaviorAddsStudyIdHeaderToEveryRequest() {
-            var address = "http://127.0.0.1:" + TestPorts.Free() + "/echo";
-            var binding = new CustomBinding(new TextMessageEncodingBindingElement(MessageVersion.Soap11, System.Text.Encoding.UTF8), new HttpTransportBindingElement());
-            var host = new ServiceHost(typeof(HeaderEcho), new Uri(address));
-            host.AddServiceEndpoint(typeof(IHeaderEcho), binding, "");
-            TestPorts.Open(host);
+            string address;
+            var host = TestPorts.Host(typeof(HeaderEcho), typeof(IHeaderEcho), "echo", out address);
             try {
-                var factory = new ChannelFactory<IHeaderEcho>(binding, new EndpointAddress(address));
+                var factory = new ChannelFactory<IHeaderEcho>(Services.Common.CreateBinding(), new EndpointAddress(address));
                 factory.Endpoint.Behaviors.Add(new CustomEndpointBehavior("studyInfo", "urn:test:study", "studyId", 350027));
                 var header = factory.CreateChannel().Echo();
                 factory.Close();
