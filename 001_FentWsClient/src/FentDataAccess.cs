@@ -72,9 +72,12 @@ namespace FentWsClient
             }
             finally
             {
-                // Close runs on success and on failure alike. client stays null if construction
+                // Close runs on success and on failure alike; a faulted channel is aborted instead,
+                // since Close would throw and hide the error. client stays null if construction
                 // itself threw, hence the check.
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
 
@@ -122,7 +125,9 @@ namespace FentWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
 
@@ -171,7 +176,9 @@ namespace FentWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
 

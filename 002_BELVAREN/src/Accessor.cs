@@ -1106,12 +1106,15 @@ namespace BELVAREN
                                          where e.eDossierId == _eDossierId
                                          select e ).SingleOrDefault();
 
+                // Invalid XML throws here, before the delete, so the old row stays; the exception
+                // is traced and rethrown below.
+                XElement crData = XElement.Parse(xmlTekst);
+
                 if (ed != null)
                 {
                     dtCntxt.getEdossiers.DeleteOnSubmit(ed);
-                    // The delete is committed on its own, before the XML is parsed. If parsing or
-                    // the insert fails afterwards, the old row is already gone and no new row
-                    // replaces it.
+                    // The delete is committed on its own, before the insert. If the insert fails
+                    // afterwards, the old row is already gone and no new row replaces it.
                     dtCntxt.SubmitChanges();
                 }
 
@@ -1127,8 +1130,7 @@ namespace BELVAREN
                     getEdossier t = new getEdossier();
                     t.eDossierId = _eDossierId;
 
-                    // Invalid XML throws here, and the exception is traced and rethrown below.
-                    t.crData = XElement.Parse(xmlTekst);
+                    t.crData = crData;
 
                     eDossierAL.InsertOnSubmit(t);
                     eDossierAL.Context.SubmitChanges();
@@ -1167,11 +1169,14 @@ namespace BELVAREN
                                          where e.FeedbackId == feedbackId
                                          select e ).SingleOrDefault();
 
+                // Parsed before the delete, so malformed XML leaves the earlier row in place.
+                XElement crData = XElement.Parse(xmlTekst);
+
                 if (ed != null)
                 {
                     dtCntxt.getFeedbacks.DeleteOnSubmit(ed);
-                    // The delete is committed before parsing. A parse or insert failure leaves no
-                    // row for this id.
+                    // The delete is committed before the insert. An insert failure leaves no row
+                    // for this id.
                     dtCntxt.SubmitChanges();
                 }
 
@@ -1186,7 +1191,7 @@ namespace BELVAREN
                     getFeedback t = new getFeedback();
                     t.FeedbackId = feedbackId;
 
-                    t.crData = XElement.Parse(xmlTekst);
+                    t.crData = crData;
                     
                     // 'N' marks the new response as not yet processed.
                     t.verwerkt = 'N';
@@ -1245,7 +1250,7 @@ namespace BELVAREN
                 else
                 {
                     getEvent t = new getEvent();
-                    t.StartDate = _startDate;
+                    t.StartDate = _startDate.Date;
                     t.EndDate  = _endDate;
                     t.StudyId = studyId;
 
@@ -1280,7 +1285,7 @@ namespace BELVAREN
                             Directory.CreateDirectory(path);
 
                         // Write to existing directory
-                        File.WriteAllText(path + @"\ALGetEvents " + _startDate.ToString("yyyyMMdd") + "-" + _endDate.ToString("yyyyMMdd") + ".xml", xmlTekst);
+                        File.WriteAllText(path + @"\ALGetEvents " + studyId + " " + _startDate.ToString("yyyyMMdd") + "-" + _endDate.ToString("yyyyMMdd") + ".xml", xmlTekst);
 
                         t.verwerkt = 'X';
                         // 'X' with no data marks a response that could not be parsed, kept apart

@@ -39,7 +39,7 @@ namespace ObdaRex
                     ListObject alListObject = null;
                     foreach (Worksheet wbookwsheet in wbook.Worksheets)
                     {
-                        if (wbookwsheet.Name == "ALData")
+                        if (wbookwsheet.Name == "ALData" && alListObject == null)
                             aldatasheet = wbookwsheet;
                         // The "ALP" table wins over the sheet name: the sheet that holds it
                         // becomes the data sheet even if an "ALData" sheet exists.
@@ -76,13 +76,13 @@ namespace ObdaRex
                                 aldatasheet.Cells[1, i].Value = mergedata[i - 1].veldnaam;
                                 if (mergedata[i - 1].celltype == 'N')
                                 {
-                                    float fTest = 0;
+                                    double fTest = 0;
                                     // TryParse uses the current culture, so the accepted decimal
                                     // separator depends on the machine settings.
-                                    if (float.TryParse(mergedata[i - 1].waarde, out fTest))
+                                    if (double.TryParse(mergedata[i - 1].waarde, out fTest))
                                     {
                                         aldatasheet.Cells[2, i].Value2 = fTest;
-                                        aldatasheet.Cells[2, i].NumberFormat = "0,00";
+                                        aldatasheet.Cells[2, i].NumberFormat = "0.00";
                                     }
                                     else
                                     {
@@ -123,7 +123,7 @@ namespace ObdaRex
                             #region By some stange reason ListObject resize doesn't work well, faking it!!!
                             for (int i = 1; i <= alListObject.ListColumns.Count; i++)
                             {
-                                string oListVeldnaam = aldatasheet.Cells[alRange.Row, i].Value;
+                                string oListVeldnaam = aldatasheet.Cells[alRange.Row, alRange.Column + i - 1].Value;
                                 // For a value type, FirstOrDefault yields 0 rather than null when
                                 // no field matches, so the zero test is what catches a header that
                                 // no merge field names.
@@ -133,9 +133,9 @@ namespace ObdaRex
                                     // A header with no matching field is renamed "missing" plus
                                     // its column number and its data cell is emptied as text, so
                                     // stale values are not left in the table.
-                                    aldatasheet.Cells[alListObject.Range.Row, i].Value = "missing" + i.ToString();
-                                    aldatasheet.Cells[alListObject.Range.Row + 1, i].Value2 = "";
-                                    aldatasheet.Cells[alListObject.Range.Row + 1, i].NumberFormat = "@";
+                                    aldatasheet.Cells[alListObject.Range.Row, alRange.Column + i - 1].Value = "missing" + i.ToString();
+                                    aldatasheet.Cells[alListObject.Range.Row + 1, alRange.Column + i - 1].Value2 = "";
+                                    aldatasheet.Cells[alListObject.Range.Row + 1, alRange.Column + i - 1].NumberFormat = "@";
                                 }
                             }
                             // Header names are read once, before any column is added, so a new
@@ -155,33 +155,33 @@ namespace ObdaRex
                                     // zero-based for the new column.
                                     alListObject.Resize(alListObject.Range.Resize[alRange.Rows.Count, (alRange.Columns.Count + 1)]);
                                     alRange = alListObject.Range;
-                                    aldatasheet.Cells[cellrow - 1, cellcol + 1].Value = md.veldnaam;
+                                    aldatasheet.Cells[cellrow - 1, alRange.Column + cellcol].Value = md.veldnaam;
                                 };
                                 if (cellcol > -1)
                                 {
                                     // The raw value is written first; a number that fails to parse
                                     // keeps this plain value without a number format.
-                                    aldatasheet.Cells[cellrow, cellcol + 1].Value = md.waarde;
+                                    aldatasheet.Cells[cellrow, alRange.Column + cellcol].Value = md.waarde;
                                     if (md.celltype == 'N')
                                     {
-                                        float fTest = 0;
-                                        if (float.TryParse(md.waarde, out fTest))
+                                        double fTest = 0;
+                                        if (double.TryParse(md.waarde, out fTest))
                                         {
-                                            aldatasheet.Cells[cellrow, cellcol + 1].Value2 = fTest;
-                                            aldatasheet.Cells[cellrow, cellcol + 1].NumberFormat = "0,00";
+                                            aldatasheet.Cells[cellrow, alRange.Column + cellcol].Value2 = fTest;
+                                            aldatasheet.Cells[cellrow, alRange.Column + cellcol].NumberFormat = "0.00";
                                         }
                                     }
                                     else if (md.celltype == 'T')
                                     {
                                         // The text format is set before the value so Excel does
                                         // not convert it to a number or date.
-                                        aldatasheet.Cells[cellrow, cellcol + 1].NumberFormat = "@";
-                                        aldatasheet.Cells[cellrow, cellcol + 1].Value = md.waarde;
+                                        aldatasheet.Cells[cellrow, alRange.Column + cellcol].NumberFormat = "@";
+                                        aldatasheet.Cells[cellrow, alRange.Column + cellcol].Value = md.waarde;
                                     }
                                     else if (md.celltype == 'D')
                                     {
-                                        aldatasheet.Cells[cellrow, cellcol + 1].NumberFormat = "@";
-                                        aldatasheet.Cells[cellrow, cellcol + 1].Value = md.waarde;
+                                        aldatasheet.Cells[cellrow, alRange.Column + cellcol].NumberFormat = "@";
+                                        aldatasheet.Cells[cellrow, alRange.Column + cellcol].Value = md.waarde;
                                     }
                                 }
                             }
@@ -195,10 +195,12 @@ namespace ObdaRex
                     excelapp.Visible = true;
                     excelapp.UserControl = true;
                 }
+                else
+                    throw new FileNotFoundException("Could not find file '" + excelBestand + "'.", excelBestand);
             }
             catch (Exception ex)
             {
-                // An empty return means success, including when the workbook file does not exist.
+                // An empty return means success; a missing workbook file is reported here too.
                 result = "Error: ";
                 result += ex.Message;
                 result += " Line: ";

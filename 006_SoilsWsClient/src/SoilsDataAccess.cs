@@ -105,7 +105,8 @@ namespace SoilsWsClient
             {
                 // This runs whether the call succeeded or failed, so the channel is released on
                 // both paths.
-                if (client != null) client.Close(); // will also close all deferred requests
+                if (client != null && client.State == CommunicationState.Faulted) client.Abort();
+                else if (client != null) client.Close(); // will also close all deferred requests
             }
             return errMsg;
         }
@@ -154,7 +155,8 @@ namespace SoilsWsClient
             }
             finally
             {
-                if (client != null) client.Close(); // will also close all deferred requests
+                if (client != null && client.State == CommunicationState.Faulted) client.Abort();
+                else if (client != null) client.Close(); // will also close all deferred requests
             }
             return response;
         }
@@ -201,7 +203,8 @@ namespace SoilsWsClient
             }
             finally
             {
-                if (client != null) client.Close(); // will also close all deferred requests
+                if (client != null && client.State == CommunicationState.Faulted) client.Abort();
+                else if (client != null) client.Close(); // will also close all deferred requests
             }
             return response;
         }

@@ -58,7 +58,9 @@ namespace AsfWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
 
@@ -105,7 +107,9 @@ namespace AsfWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
 

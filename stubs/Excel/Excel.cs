@@ -129,6 +129,7 @@ namespace Microsoft.Office.Interop.Excel
         internal IXLRange XL => Sheet.Range(R1, C1, R2, C2);
 
         public int Row => R1;
+        public int Column => C1;
         public int Count => By == 1 ? R2 - R1 + 1 : By == 2 ? C2 - C1 + 1 : (R2 - R1 + 1) * (C2 - C1 + 1);
         public Range Cells => new Range(Sheet, R1, C1, R2, C2, 0);
         public Range Rows => new Range(Sheet, R1, C1, R2, C2, 1);

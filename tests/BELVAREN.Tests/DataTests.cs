@@ -51,13 +51,34 @@ namespace BELVAREN.Tests {
         }
 
         [Fact]
-        public void SaveGetFeedbackReplacesTheEarlierRow() {
+        public void SaveGetFeedbackReplacesTheEarlierRowButKeepsItOnMalformedXml() {
             Assert.True(Accessor.SaveGetFeedback(1003, "<feedback>first</feedback>"));
             Assert.True(Accessor.SaveGetFeedback(1003, "<feedback>second</feedback>"));
+            Assert.Throws<System.Exception>(() => Accessor.SaveGetFeedback(1003, "<feedback>"));
             using (var db = Db()) {
                 var row = db.getFeedbacks.Where(f => f.FeedbackId == 1003).ToList().Single();
                 Assert.Equal("second", row.crData.Value);
                 Assert.Equal('N', row.verwerkt);
+            }
+        }
+
+        [Fact]
+        public void SaveGetDossierKeepsTheStoredRowOnMalformedXml() {
+            Assert.True(Accessor.SaveGetDossier(1006, "<dossier>first</dossier>"));
+            Assert.Throws<System.Exception>(() => Accessor.SaveGetDossier(1006, "<dossier>"));
+            using (var db = Db())
+                Assert.Equal("first", db.getEdossiers.Where(e => e.eDossierId == 1006).ToList().Single().crData.Value);
+        }
+
+        [Fact]
+        public void SaveGetEventsReplacesTheRowOfTheSameStudyAndDay() {
+            var day = new System.DateTime(2001, 1, 5);
+            foreach (string events in new[] { "first", "second" })
+                using (var db = Db())
+                    Assert.True(Accessor.SaveGetEvents(db, day.AddHours(9), day, "<events>" + events + "</events>", "350027"));
+            using (var db = Db()) {
+                var row = db.getEvents.Where(e => e.StartDate >= day && e.StartDate < day.AddDays(1)).ToList().Single();
+                Assert.Equal("second", row.crData.Value);
             }
         }
 

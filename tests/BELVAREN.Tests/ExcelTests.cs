@@ -47,7 +47,7 @@ namespace BELVAREN.Tests {
                 Assert.Equal("A1:D2", t.RangeAddress.ToString());
                 Assert.Equal(new[] { "bedrag", "naam", "datum", "saldo" }, t.Fields.Select(f => f.Name));
                 Assert.Equal(12.5, ws.Cell("A2").GetDouble());
-                Assert.Equal("0,00", ws.Cell("A2").Style.NumberFormat.Format);
+                Assert.Equal("0.00", ws.Cell("A2").Style.NumberFormat.Format);
                 Assert.Equal("0123", ws.Cell("B2").GetText()); // text format kept the leading zero
                 Assert.Equal(new DateTime(2024, 12, 31), ws.Cell("C2").GetDateTime());
                 Assert.Equal("(geen)", ws.Cell("D2").GetText());
@@ -75,9 +75,30 @@ namespace BELVAREN.Tests {
                 Assert.Equal("0456", ws.Cell("A2").GetText());
                 Assert.True(ws.Cell("B2").IsEmpty());
                 Assert.Equal(7.25, ws.Cell("C2").GetDouble());
-                Assert.Equal("0,00", ws.Cell("C2").Style.NumberFormat.Format);
+                Assert.Equal("0.00", ws.Cell("C2").Style.NumberFormat.Format);
                 Assert.Equal("2024-01-02", ws.Cell("D2").GetText());
                 Assert.Equal("@", ws.Cell("D2").Style.NumberFormat.Format);
+            }
+        }
+
+        [Fact]
+        public void AnALPTableOutsideColumnAIsMergedOnItsOwnSheetBeforeALData() {
+            Rows(5004, "naam|T|0789", "bedrag|N|" + 3.5);
+            var path = Book(wb => {
+                var ws = wb.AddWorksheet("Data");
+                ws.Cell("A1").Value = "notitie"; ws.Cell("A2").Value = "blijft";
+                ws.Cell("B1").Value = "naam"; ws.Cell("C1").Value = "bedrag";
+                ws.Range("B1:C2").CreateTable("ALP");
+                wb.AddWorksheet("ALData");
+            });
+            Assert.Equal("", Pelmedor.ExcelAKBMerge(path, 5004));
+            using (var wb = new XLWorkbook(path)) {
+                var ws = wb.Worksheet("Data");
+                Assert.Equal("notitie blijft", ws.Cell("A1").GetText() + " " + ws.Cell("A2").GetText());
+                Assert.Equal(new[] { "naam", "bedrag" }, ws.Table("ALP").Fields.Select(f => f.Name));
+                Assert.Equal("0789", ws.Cell("B2").GetText());
+                Assert.Equal(3.5, ws.Cell("C2").GetDouble());
+                Assert.True(wb.Worksheet("ALData").RangeUsed() == null);
             }
         }
 
@@ -96,10 +117,10 @@ namespace BELVAREN.Tests {
         }
 
         [Fact]
-        public void AMissingFileReturnsEmptyAndCreatesNothing() {
+        public void AMissingFileIsAnErrorAndCreatesNothing() {
             Rows(5003, "naam|T|x");
             var path = Path.Combine(dir, "geen.xlsx");
-            Assert.Equal("", Pelmedor.ExcelAKBMerge(path, 5003));
+            Assert.StartsWith("Error: Could not find file", Pelmedor.ExcelAKBMerge(path, 5003));
             Assert.Empty(Directory.GetFileSystemEntries(dir));
         }
     }

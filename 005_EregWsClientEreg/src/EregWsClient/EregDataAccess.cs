@@ -89,8 +89,10 @@ namespace EregWsClient
             finally
             {
                 // Runs whether the call succeeded, threw or was swallowed, so each created channel
-                // is closed exactly once.
-                if (client != null)
+                // is closed exactly once, or aborted when faulted, since Close would then throw.
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
             // This is null when a timestamp error was swallowed. Otherwise it is whatever the
@@ -138,7 +140,9 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
             return fres;
@@ -180,7 +184,9 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
             return fres;
@@ -223,7 +229,9 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
             return fres;
@@ -266,7 +274,9 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
             return fres;
@@ -309,7 +319,9 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
             return fres;
@@ -352,7 +364,9 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
             return fres;
@@ -395,7 +409,9 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
             return fres;
@@ -437,7 +453,9 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
             return fres;
@@ -479,7 +497,9 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
             return fres;
@@ -522,7 +542,9 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
             return fres;
@@ -565,7 +587,9 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
             return fres;
@@ -616,7 +640,9 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
             return fres;
@@ -664,7 +690,9 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
             return fres;
@@ -710,7 +738,9 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
             return fres;
@@ -753,7 +783,9 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
             return fres;
@@ -796,7 +828,9 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
             return fres;
@@ -838,7 +872,9 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else if (client != null)
                     client.Close();
             }
             return fres;
