@@ -72,13 +72,10 @@ namespace FentWsClient
             }
             finally
             {
-                // Close runs on success and on failure alike; a faulted channel is aborted instead,
-                // since Close would throw and hide the error. client stays null if construction
-                // itself threw, hence the check.
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                // CloseClient runs on success and on failure alike; it aborts a faulted channel.
+                // client stays null if construction itself threw, hence the check.
+                if (client != null)
+                    CloseClient(client);
             }
 
             return res == null ? null : res.PingResult;
@@ -125,10 +122,8 @@ namespace FentWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
 
             return res;
@@ -176,10 +171,8 @@ namespace FentWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
 
             return res;

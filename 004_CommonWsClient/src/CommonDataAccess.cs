@@ -40,6 +40,18 @@ namespace CommonWsClient
             return (binding);
         }
 
+        /// <summary>
+        /// Closes the client's channel; a faulted channel is aborted instead, since Close would
+        /// throw and hide the error that faulted it.
+        /// </summary>
+        protected void CloseClient(System.ServiceModel.ICommunicationObject client)
+        {
+            if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                client.Abort();
+            else
+                client.Close();
+        }
+
 
         protected string FlattenException(System.Exception exception)
         {

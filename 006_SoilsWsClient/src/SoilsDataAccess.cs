@@ -105,8 +105,7 @@ namespace SoilsWsClient
             {
                 // This runs whether the call succeeded or failed, so the channel is released on
                 // both paths.
-                if (client != null && client.State == CommunicationState.Faulted) client.Abort();
-                else if (client != null) client.Close(); // will also close all deferred requests
+                if (client != null) CloseClient(client); // will also close all deferred requests
             }
             return errMsg;
         }
@@ -155,8 +154,7 @@ namespace SoilsWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted) client.Abort();
-                else if (client != null) client.Close(); // will also close all deferred requests
+                if (client != null) CloseClient(client); // will also close all deferred requests
             }
             return response;
         }
@@ -203,8 +201,7 @@ namespace SoilsWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted) client.Abort();
-                else if (client != null) client.Close(); // will also close all deferred requests
+                if (client != null) CloseClient(client); // will also close all deferred requests
             }
             return response;
         }

@@ -58,10 +58,8 @@ namespace AsfWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
 
             return res == null ? null : res.pingResult;
@@ -107,10 +105,8 @@ namespace AsfWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
 
             return res;

@@ -90,10 +90,8 @@ namespace EregWsClient
             {
                 // Runs whether the call succeeded, threw or was swallowed, so each created channel
                 // is closed exactly once, or aborted when faulted, since Close would then throw.
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
             // This is null when a timestamp error was swallowed. Otherwise it is whatever the
             // service returned, which may itself be null.
@@ -140,10 +138,8 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
             return fres;
         }
@@ -184,10 +180,8 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
             return fres;
         }
@@ -229,10 +223,8 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
             return fres;
         }
@@ -274,10 +266,8 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
             return fres;
         }
@@ -319,10 +309,8 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
             return fres;
         }
@@ -364,10 +352,8 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
             return fres;
         }
@@ -409,10 +395,8 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
             return fres;
         }
@@ -453,10 +437,8 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
             return fres;
         }
@@ -497,10 +479,8 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
             return fres;
         }
@@ -542,10 +522,8 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
             return fres;
         }
@@ -587,10 +565,8 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
             return fres;
         }
@@ -640,10 +616,8 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
             return fres;
         }
@@ -690,10 +664,8 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
             return fres;
         }
@@ -738,10 +710,8 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
             return fres;
         }
@@ -783,10 +753,8 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
             return fres;
         }
@@ -828,10 +796,8 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
             return fres;
         }
@@ -872,10 +838,8 @@ namespace EregWsClient
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                    client.Abort();
-                else if (client != null)
-                    client.Close();
+                if (client != null)
+                    CloseClient(client);
             }
             return fres;
         }
