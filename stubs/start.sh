@@ -2,14 +2,14 @@
 # Starts on this machine what BELVAREN.exe talks to: PostgreSQL with the studie2 database, the SQL Server
 # stand-in (stubs/SqlServer, TDS on 127.0.0.1:$SQL_PORT) and the service stand-ins.
 #   stubs/start.sh            start; keeps an existing studie2 database
-#   stubs/start.sh --reset    drop and recreate studie2 from 002_BELVAREN/sql/studie2.sql first
+#   stubs/start.sh --reset    drop and recreate studie2 from BELVAREN/sql/studie2.sql first
 #   stubs/start.sh --stop     stop the SQL Server stand-in and the service stand-ins
 # Needs the Debian package postgresql (15) and the .NET 10 SDK. Run as root (CI) or as a user with sudo.
 set -euo pipefail
 
 HERE="$(cd "$(dirname "$0")" && pwd)"
 ROOT="$(dirname "$HERE")"
-SQL_PORT="${SQL_PORT:-14330}"          # Data Source=127.0.0.1,14330 in 002_BELVAREN/App.config
+SQL_PORT="${SQL_PORT:-14330}"          # Data Source=127.0.0.1,14330 in BELVAREN/App.config
 PG_PORT="${PG_PORT:-5432}"
 DB_NAME="${DB_NAME:-studie2}"
 DB_USER="${DB_USER:-belvaren}"         # User ID / Password of the connection string; the stand-in logs in with them
@@ -72,7 +72,7 @@ if [ "$RESET" = 1 ]; then
 fi
 if [ -z "$(psql_pg "-d postgres -tAc \"SELECT 1 FROM pg_database WHERE datname = '$DB_NAME'\"")" ]; then
   psql_pg "-d postgres -c 'CREATE DATABASE \"$DB_NAME\" OWNER \"$DB_USER\"'"
-  cp "$ROOT/002_BELVAREN/sql/studie2.sql" "$RUN_DIR/studie2.sql" && chmod 644 "$RUN_DIR/studie2.sql"
+  cp "$ROOT/BELVAREN/sql/studie2.sql" "$RUN_DIR/studie2.sql" && chmod 644 "$RUN_DIR/studie2.sql"
   psql_pg "-d $DB_NAME -c 'SET ROLE \"$DB_USER\"' -f $RUN_DIR/studie2.sql"
   echo "start.sh: database $DB_NAME created"
 fi
@@ -91,7 +91,7 @@ echo "start.sh: SQL Server stand-in on 127.0.0.1,$SQL_PORT (log $RUN_DIR/sqlserv
 
 # --- service stand-ins (WCF) ----------------------------------------------------------------------------
 # Certificates first (the clients look them up in Mono's stores), then the services host (base address below).
-SERVICES_URL="${SERVICES_URL:-http://127.0.0.1:8701/}"   # the endpoints in 002_BELVAREN/App.config
+SERVICES_URL="${SERVICES_URL:-http://127.0.0.1:8701/}"   # the endpoints in BELVAREN/App.config
 sh "$HERE/certs.sh" >"$RUN_DIR/certs.log" 2>&1 || { cat "$RUN_DIR/certs.log"; exit 1; }
 SERVICES_EXE="$HERE/Services/bin/Debug/net48/Services.exe"
 dotnet build -nologo -v q "$HERE/Services/Services.csproj" >"$RUN_DIR/services-build.log" 2>&1 \

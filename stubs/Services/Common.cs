@@ -1,5 +1,5 @@
 // Stands in for what the government web services share: their SOAP 1.1 binding, faults whose reason text reaches the
-// client, and the check of the study id header (SecurityDefinition in 002_BELVAREN/App.config: header "studyInfo" in
+// client, and the check of the study id header (SecurityDefinition in BELVAREN/App.config: header "studyInfo" in
 // namespace "http://tempuri.org" with the element "studyId").
 using System;
 using System.Collections.ObjectModel;

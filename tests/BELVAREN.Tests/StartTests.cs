@@ -10,7 +10,7 @@ namespace BELVAREN.Tests {
                 var dir = new DirectoryInfo(System.AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/'));
                 string configuration = dir.Parent.Name;
                 var root = dir.Parent.Parent.Parent.Parent.Parent.FullName;
-                return Path.Combine(root, "002_BELVAREN", "bin", configuration, "net48", "BELVAREN.exe");
+                return Path.Combine(root, "BELVAREN", "bin", configuration, "net48", "BELVAREN.exe");
             }
         }
 

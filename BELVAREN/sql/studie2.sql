@@ -1,4 +1,4 @@
--- studie2 for PostgreSQL: the tables the LINQ to SQL entity classes of 002_BELVAREN/src map (schema dbo),
+-- studie2 for PostgreSQL: the tables the LINQ to SQL entity classes of BELVAREN/src map (schema dbo),
 -- al_parameter for the raw query of Accessor.getAlParameter, and dbo."WsasfLinks". Read through the SQL Server
 -- stand-in (stubs/SqlServer), which quotes the [bracketed] names LINQ to SQL sends, so names keep their case here.
 -- Load into an empty database as its owner (stubs/start.sh does).
