@@ -27,14 +27,14 @@ namespace CommonWsClient
         }
 
         //Add namespace to the envelope
-        private Message AddCitNamespaceToEnvelope(Message reply)
+        private Message AddCitNamespaceToEnvelope(Message request)
         {
             Message newMessage;
 
             using (MemoryStream ms = new MemoryStream())
             {
                 XmlDictionaryWriter writer = XmlDictionaryWriter.CreateTextWriter(ms);
-                reply.WriteMessage(writer);
+                request.WriteMessage(writer);
                 writer.Flush();
                 ms.Position = 0;
 
@@ -62,10 +62,10 @@ namespace CommonWsClient
                     // Max quotas and int.MaxValue header size keep a large request from failing
                     // when the rebuilt message is read back.
                     XmlDictionaryReader reader = XmlDictionaryReader.CreateTextReader(msM, XmlDictionaryReaderQuotas.Max);
-                    newMessage = Message.CreateMessage(reader, int.MaxValue, reply.Version);
+                    newMessage = Message.CreateMessage(reader, int.MaxValue, request.Version);
                 }
                 else
-                    newMessage = reply;
+                    newMessage = request;
             }
 
             return newMessage;
