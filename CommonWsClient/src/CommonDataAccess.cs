@@ -31,11 +31,11 @@ namespace CommonWsClient
             var binding = new CustomBinding("LaxTimestampLastCustomBinding");
             // Mono only names the binding; its elements are then read from the configuration here.
             if (binding.Elements.Count == 0)
-                foreach (System.ServiceModel.Configuration.BindingElementExtensionElement x in ((System.ServiceModel.Configuration.BindingsSection)System.Configuration.ConfigurationManager.GetSection("system.serviceModel/bindings")).CustomBinding.Bindings["LaxTimestampLastCustomBinding"])
+                foreach (System.ServiceModel.Configuration.BindingElementExtensionElement element in ((System.ServiceModel.Configuration.BindingsSection)System.Configuration.ConfigurationManager.GetSection("system.serviceModel/bindings")).CustomBinding.Bindings["LaxTimestampLastCustomBinding"])
                 {
-                    var be = (BindingElement)Activator.CreateInstance(x.BindingElementType);
-                    x.ApplyConfiguration(be);
-                    binding.Elements.Add(be);
+                    var bindingElement = (BindingElement)Activator.CreateInstance(element.BindingElementType);
+                    element.ApplyConfiguration(bindingElement);
+                    binding.Elements.Add(bindingElement);
                 }
             return (binding);
         }
@@ -76,8 +76,7 @@ namespace CommonWsClient
         /// <returns></returns>
         public X509Certificate2Collection LoadCerts()
         {
-            X509Certificate2Collection certificates =  Getx509Certificate2Collection();
-            return certificates;
+            return Getx509Certificate2Collection();
         }
 
         /// <summary>
@@ -120,7 +119,7 @@ namespace CommonWsClient
             // OpenExistingOnly, propagates instead of returning false.
             try
             {
-                X509Certificate2 serverCert = RequestServerToken(keyname);
+                RequestServerToken(keyname);
                 return (true);
             }
             catch (ArgumentException ex)
@@ -133,7 +132,7 @@ namespace CommonWsClient
         {
             try
             {
-                X509Certificate2 serverCert = RequestRootCAToken(keyname);
+                RequestRootCAToken(keyname);
                 return (true);
             }
             catch (ArgumentException ex)
