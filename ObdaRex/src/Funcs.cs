@@ -33,7 +33,7 @@ namespace ObdaRex
                 excelapp.Visible = true;
                 if (File.Exists(excelBestand))
                 {
-                    var book = excelapp.Workbooks.Open(excelBestand);
+                    excelapp.Workbooks.Open(excelBestand);
                     var wbook = excelapp.ActiveWorkbook;
                     Worksheet aldatasheet = null;
                     ListObject alListObject = null;
