@@ -108,12 +108,12 @@ namespace ObdaRex
                             // Name deze table zelf, ALP staat voor BrameLor Plus
                             var a1 = aldatasheet.Cells[1, 1] as Range;
                             var lastcell = aldatasheet.Cells[2, mergedata.Count] as Range;
-                            Range a = (Range)aldatasheet.Range[a1, lastcell];
+                            Range tableRange = aldatasheet.Range[a1, lastcell];
                             // The table spans the header row and the single value row just
                             // written; xlYes marks row 1 as headers.
                             alListObject = aldatasheet.ListObjects.AddEx(
                                     XlListObjectSourceType.xlSrcRange,
-                                    a, missing, XlYesNoGuess.xlYes, missing, missing);
+                                    tableRange, missing, XlYesNoGuess.xlYes, missing, missing);
                             alListObject.Name = "ALP";
                         }
                         else
