@@ -127,8 +127,8 @@ namespace ObdaRex
                                 // For a value type, FirstOrDefault yields 0 rather than null when
                                 // no field matches, so the zero test is what catches a header that
                                 // no merge field names.
-                                int? cellrow = mergedata.Where(md => md.veldnaam == oListVeldnaam).Select(md => md.volgnummer).FirstOrDefault();
-                                if (cellrow == null || cellrow == 0)
+                                int? volgnummer = mergedata.Where(md => md.veldnaam == oListVeldnaam).Select(md => md.volgnummer).FirstOrDefault();
+                                if (volgnummer == null || volgnummer == 0)
                                 {
                                     // A header with no matching field is renamed "missing" plus
                                     // its column number and its data cell is emptied as text, so
