@@ -19,7 +19,7 @@ namespace ObdaRex
             }
             catch (Exception) // COMException on Windows; under Mono, which has no COM, NotImplementedException
             {
-                return new Application(); // Windows: activates coclass 00024500-0000-0000-C000-000000000046, as before; Mono: the stand-in
+                return new Application(); // Windows: activates the Excel coclass 00024500-0000-0000-C000-000000000046; Mono: the stand-in
             }
         }
 
