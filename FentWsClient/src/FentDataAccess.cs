@@ -41,9 +41,9 @@ namespace FentWsClient
                 certCli = prefClientCert;
             try
             {
-                // certServ is requested but never passed on; only resServ, looked up by
-                // serverCertificateName, is given to SecureClient.
-                X509Certificate2 certServ = RequestClientToken();
+                // A client certificate is requested again but never passed on; only resServ,
+                // looked up by serverCertificateName, is given to SecureClient.
+                RequestClientToken();
                 X509Certificate2 resServ = RequestServerToken(serverCertificateName);
                 // The DNS identity must match the name on the server certificate, or WCF rejects
                 // the service's identity before the call is made.
