@@ -77,10 +77,9 @@ namespace SoilsWsClient
                 client = new SoilsEndpointClient(CreateDefaultCustomBinding(), new EndpointAddress(new Uri(url), spId));
                 SecureClient(client, clientToken, serverToken , studyId);
                 pingRequest pingReq = new pingRequest();
-                pingResponse pingResp = new pingResponse();
                 // ping request               
                 errMsg = "OK";
-                pingResp = client.ping(SoilsContext(studyId), pingReq);
+                pingResponse pingResp = client.ping(SoilsContext(studyId), pingReq);
                 // When the call succeeds, the service's own reply text replaces "OK".
                 errMsg = pingResp.pingResult;
             }
