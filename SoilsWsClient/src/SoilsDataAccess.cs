@@ -51,7 +51,7 @@ namespace SoilsWsClient
         /// </summary>
         public string SoilsPing(string url, ref X509Certificate2 prefClientCert, string serverCertificateName, long studyId, out string fout)
         {
-            string errMsg = null;
+            string result = null;
             fout = "";
             SoilsEndpointClient client = null;
             try
@@ -78,10 +78,10 @@ namespace SoilsWsClient
                 SecureClient(client, clientToken, serverToken , studyId);
                 pingRequest pingReq = new pingRequest();
                 // ping request               
-                errMsg = "OK";
+                result = "OK";
                 pingResponse pingResp = client.ping(SoilsContext(studyId), pingReq);
                 // When the call succeeds, the service's own reply text replaces "OK".
-                errMsg = pingResp.pingResult;
+                result = pingResp.pingResult;
             }
             catch (Exception ex)
             {
@@ -96,7 +96,7 @@ namespace SoilsWsClient
                 fout = ex.Message;
                 // Only failures whose message contains "Timestamp error" are tolerated; any other
                 // exception is rethrown after logging. When tolerated, the method returns "OK",
-                // because errMsg was set before the call and never replaced, and fout holds the
+                // because result was set before the call and never replaced, and fout holds the
                 // message so the caller can tell it apart from a real reply.
                 if (!fout.Contains("Timestamp error")) throw ex;
             }
@@ -106,7 +106,7 @@ namespace SoilsWsClient
                 // both paths.
                 if (client != null) CloseClient(client); // will also close all deferred requests
             }
-            return errMsg;
+            return result;
         }
 
         #region Real FindProperties
