@@ -23,8 +23,7 @@ namespace EregWsClient
         {
             get
             {
-                const string securityName = "Ereg";
-                return securityName;
+                return "Ereg";
             }
         }
 
