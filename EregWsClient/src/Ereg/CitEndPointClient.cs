@@ -5,8 +5,7 @@ namespace EregWsClient.Ereg {
         
         public studyInfo studyInfo {
             get {
-                studyInfo header = ((studyInfo)(WCFExtrasPlus.Soap.ClientSoapHeaderHelper.GetHeader<studyInfo>(this.InnerChannel, "studyInfo")));
-                return header;
+                return WCFExtrasPlus.Soap.ClientSoapHeaderHelper.GetHeader<studyInfo>(this.InnerChannel, "studyInfo");
             }
             set {
                 WCFExtrasPlus.Soap.ClientSoapHeaderHelper.SetHeader(this.InnerChannel, "studyInfo", value);
