@@ -45,7 +45,7 @@ namespace BELVAREN {
 
         public crDocument()
         {
-            this._crDeed1 = ((EntityRef<crDeed>)(default(EntityRef<crDeed>)));
+            this._crDeed1 = default(EntityRef<crDeed>);
         }
 
         /// <summary>
