@@ -142,7 +142,7 @@ CREATE TABLE dbo."crRealEstateType" (
   PRIMARY KEY ("crRealEstateType")
 );
 
--- crPhysicalParty (CsAccess.cs)
+-- crPhysicalParty (crParty.cs)
 CREATE TABLE dbo."crPhysicalParty" (
   "crParty" integer NOT NULL,
   "NRNumber" varchar(11),
@@ -160,7 +160,7 @@ CREATE TABLE dbo."crPhysicalParty" (
   PRIMARY KEY ("crParty")
 );
 
--- crParty (CsAccess.cs)
+-- crParty (crParty.cs)
 CREATE TABLE dbo."crParty" (
   "crParty" integer NOT NULL,
   "crDossier" integer NOT NULL,
@@ -292,7 +292,7 @@ CREATE TABLE dbo."wsasfgoed" (
   PRIMARY KEY ("wsasfgoed")
 );
 
--- crDeedComPrem (alCoreDBDataContext.cs)
+-- crDeedComPrem (crGood.cs)
 CREATE TABLE dbo."crDeedComPrem" (
   "crDeed" integer NOT NULL,
   "PostalCode" varchar(10) NOT NULL,
@@ -300,7 +300,7 @@ CREATE TABLE dbo."crDeedComPrem" (
   PRIMARY KEY ("crDeed", "PostalCode")
 );
 
--- crGood (alCoreDBDataContext.cs)
+-- crGood (crGood.cs)
 CREATE TABLE dbo."crGood" (
   "crGood" integer NOT NULL,
   "crDossier" integer NOT NULL,
