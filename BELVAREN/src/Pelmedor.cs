@@ -279,7 +279,7 @@ namespace BELVAREN {
 
             try {
                 // om de connectie met DB te controleren	
-                int dbstate = Accessor.PingDB();
+                Accessor.PingDB();
                 EregDataAccess wsea = new EregDataAccess();
                 Ereg.Ping requestPing = new Ereg.Ping();
                 string fout = "";
@@ -1212,7 +1212,7 @@ namespace BELVAREN {
 
             try {
                 // om de connectie met DB te controleren	
-                int dbstate = Accessor.PingDB();
+                Accessor.PingDB();
                 AsfDataAccess wsaa = new AsfDataAccess();
                 string fout = "";
                 InitRetry();
@@ -1712,7 +1712,7 @@ namespace BELVAREN {
 
             try {
                 // om de connectie met DB te controleren	
-                int dbstate = Accessor.PingDB();
+                Accessor.PingDB();
                 SoilsDataAccess wsa = new SoilsDataAccess();
                 string fout = "";
                 InitRetry();
@@ -1845,7 +1845,7 @@ namespace BELVAREN {
 
             try {
                 // om de connectie met DB te controleren	
-                int dbstate = Accessor.PingDB();
+                Accessor.PingDB();
                 FentDataAccess wsa = new FentDataAccess();
                 FentWsClient.Fent.Ping pingRequest = new FentWsClient.Fent.Ping();
                 string fout = "";
