@@ -1525,19 +1525,19 @@ namespace BELVAREN {
                                     if (dossiergoederen.constructionYearRange != null && dossiergoederen.constructionYearRange > 0) {
                                         switch (dossiergoederen.constructionYearRange) {
                                             case 1:
-                                                wsgood.Item = (ConstructionYearRange)ConstructionYearRange.Item0;
+                                                wsgood.Item = ConstructionYearRange.Item0;
                                                 break;
                                             case 2:
-                                                wsgood.Item = (ConstructionYearRange)ConstructionYearRange.Item1;
+                                                wsgood.Item = ConstructionYearRange.Item1;
                                                 break;
                                             case 3:
-                                                wsgood.Item = (ConstructionYearRange)ConstructionYearRange.Item2;
+                                                wsgood.Item = ConstructionYearRange.Item2;
                                                 break;
                                             case 4:
-                                                wsgood.Item = (ConstructionYearRange)ConstructionYearRange.Item3;
+                                                wsgood.Item = ConstructionYearRange.Item3;
                                                 break;
                                             case 5:
-                                                wsgood.Item = (ConstructionYearRange)ConstructionYearRange.Item4;
+                                                wsgood.Item = ConstructionYearRange.Item4;
                                                 break;
                                             default:
                                                 break;
@@ -1636,10 +1636,10 @@ namespace BELVAREN {
                     if (response.created && response.location != "") {
                         Accessor.SetDossierUrlOnWsAsf(wsAsf, response.location);
                     }
-                    else if (!response.created && (response.Items as object[]).Count() > 0) {
+                    else if (!response.created && response.Items.Count() > 0) {
                         // error in aanmaak dossier
                         string errortext = "";
-                        foreach (var item in response.Items as object[]) {
+                        foreach (var item in response.Items) {
                             if (item is CreateNoticeOneResponseErrors) {
                                 CreateNoticeOneResponseErrors errors = (CreateNoticeOneResponseErrors)item;
                                 // Several error descriptions are joined with line breaks.
