@@ -1599,8 +1599,7 @@ namespace BELVAREN {
                         // toevoegen links
                         if (config.demandtype == 'S') {
                             List<Link> links = new List<Link>();
-                            int asfid = config.wsasf1;
-                            foreach (WsasfLinksResult asflink in Accessor.GetQryAsfLinks(asfid)) {
+                            foreach (WsasfLinksResult asflink in Accessor.GetQryAsfLinks(config.wsasf1)) {
                                 Link wslink = new Link();
                                 wslink.good = asflink.goedkey;
                                 wslink.person = asflink.persoonkey;
