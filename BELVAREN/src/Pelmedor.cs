@@ -1349,13 +1349,13 @@ namespace BELVAREN {
                                 }
                                 nperson.number = asfpersoon.np_number;
                                 PartialDate birth = new PartialDate();
-                                DateTime dev = new DateTime();
+                                DateTime birthDate = new DateTime();
                                 // A missing birth date is sent as today's date, split into day,
                                 // month and year strings without leading zeros.
-                                dev = asfpersoon.birthDate == null ? System.DateTime.Now : (System.DateTime)asfpersoon.birthDate;
-                                birth.day = dev.Day.ToString();
-                                birth.month = dev.Month.ToString();
-                                birth.year = dev.Year.ToString();
+                                birthDate = asfpersoon.birthDate == null ? System.DateTime.Now : (System.DateTime)asfpersoon.birthDate;
+                                birth.day = birthDate.Day.ToString();
+                                birth.month = birthDate.Month.ToString();
+                                birth.year = birthDate.Year.ToString();
                                 nperson.birthDate = birth;
                                 nperson.address = PersonAddress(asfpersoon);
                                 persons.Add(nperson);
@@ -1977,18 +1977,18 @@ namespace BELVAREN {
         internal static string ExcelAKBMerge(string alAfrekModel, int alDataKey) {
             string result = "";
             try {
-                List<xlsMergeData> bObj = new List<xlsMergeData>();
+                List<xlsMergeData> mergeData = new List<xlsMergeData>();
                 if (alDataKey > -1) {
-                    foreach (AKBMergeData aObj in Accessor.GetQryAKBMergeData(alDataKey)) {
+                    foreach (AKBMergeData akbData in Accessor.GetQryAKBMergeData(alDataKey)) {
                         xlsMergeData xlsObj = new xlsMergeData();
-                        xlsObj.volgnummer = aObj.volgnummer;
-                        xlsObj.veldnaam = aObj.veldnaam;
-                        xlsObj.celltype = aObj.celltype;
-                        xlsObj.waarde = aObj.waarde;
-                        bObj.Add(xlsObj);
+                        xlsObj.volgnummer = akbData.volgnummer;
+                        xlsObj.veldnaam = akbData.veldnaam;
+                        xlsObj.celltype = akbData.celltype;
+                        xlsObj.waarde = akbData.waarde;
+                        mergeData.Add(xlsObj);
                     }
                 }
-                result = Funcs.ExcelAKBMerge(alAfrekModel, bObj);
+                result = Funcs.ExcelAKBMerge(alAfrekModel, mergeData);
 
             }
             catch (Exception ex) {
