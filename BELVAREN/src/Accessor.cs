@@ -109,7 +109,7 @@ namespace BELVAREN
 
         // -----------------------------------------------------------------------------------
 
-        public static IQueryable<WsasfLinksResult> GetQryAsfLinks(int param1)
+        public static IQueryable<WsasfLinksResult> GetQryAsfLinks(int wsAsf)
         {
             // This method returns a table or view, not a scalar value
 
@@ -120,7 +120,7 @@ namespace BELVAREN
             // Calls the mapped database function. The result is still a composable IQueryable, so
             // further Where or Select clauses are sent to the server. Nothing runs until the
             // caller enumerates it.
-            IQueryable<WsasfLinksResult> qryWsAsf = dtCntxt.WsasfLinks(param1);
+            IQueryable<WsasfLinksResult> qryWsAsf = dtCntxt.WsasfLinks(wsAsf);
 
             return qryWsAsf;
         }
