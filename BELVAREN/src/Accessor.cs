@@ -23,9 +23,9 @@ namespace BELVAREN
             // The context is not disposed, because the returned table stays bound to it. Queries
             // on the table run only when enumerated, so they run against this context.
             MelteTecDataClassesDataContext dtCntxt = new MelteTecDataClassesDataContext(Pelmedor.ConStr);
-            System.Data.Linq.Table<wsasf> cargos = dtCntxt.GetTable<wsasf>();
+            System.Data.Linq.Table<wsasf> wsasfs = dtCntxt.GetTable<wsasf>();
 
-            return cargos;
+            return wsasfs;
         }
 
         // -----------------------------------------------------------------------------------
@@ -33,9 +33,9 @@ namespace BELVAREN
         public static System.Data.Linq.Table<wsasfpersoon> GetWsAsfPersoonTable()
         {
             MelteTecDataClassesDataContext dtCntxt = new MelteTecDataClassesDataContext(Pelmedor.ConStr);
-            System.Data.Linq.Table<wsasfpersoon> cargos = dtCntxt.GetTable<wsasfpersoon>();
+            System.Data.Linq.Table<wsasfpersoon> wsasfpersoons = dtCntxt.GetTable<wsasfpersoon>();
 
-            return cargos;
+            return wsasfpersoons;
         }
 
         // -----------------------------------------------------------------------------------
@@ -43,9 +43,9 @@ namespace BELVAREN
         public static System.Data.Linq.Table<wsasfgoed> GetWsAsfGoedTable()
         {
             MelteTecDataClassesDataContext dtCntxt = new MelteTecDataClassesDataContext(Pelmedor.ConStr);
-            System.Data.Linq.Table<wsasfgoed> cargos = dtCntxt.GetTable<wsasfgoed>();
+            System.Data.Linq.Table<wsasfgoed> wsasfgoeds = dtCntxt.GetTable<wsasfgoed>();
 
-            return cargos;
+            return wsasfgoeds;
         }
 
         // -----------------------------------------------------------------------------------
@@ -84,8 +84,8 @@ namespace BELVAREN
 
             // Returns null when no row matches. Throws when several rows share this
             // dossiergoederen value.
-            crVGP retWsasf = crWoz.SingleOrDefault();
-            return retWsasf;
+            crVGP retCrVgp = crWoz.SingleOrDefault();
+            return retCrVgp;
         }
 
         // -----------------------------------------------------------------------------------
@@ -193,9 +193,9 @@ namespace BELVAREN
         public static System.Data.Linq.Table<getFeedback> GetFeedbackTable()
         {
             MelteTecDataClassesDataContext dtCntxt = new MelteTecDataClassesDataContext(Pelmedor.ConStr);
-            System.Data.Linq.Table<getFeedback> geteDossiers = dtCntxt.GetTable<getFeedback>();
+            System.Data.Linq.Table<getFeedback> getFeedbacks = dtCntxt.GetTable<getFeedback>();
 
-            return geteDossiers;
+            return getFeedbacks;
         }
 
         // -----------------------------------------------------------------------------------
@@ -1180,9 +1180,9 @@ namespace BELVAREN
                     dtCntxt.SubmitChanges();
                 }
 
-                System.Data.Linq.Table<getFeedback> eDossierAL = GetFeedbackTable();
+                System.Data.Linq.Table<getFeedback> feedbackAL = GetFeedbackTable();
 
-                if (eDossierAL.IsReadOnly == true)
+                if (feedbackAL.IsReadOnly == true)
                 {
                     succesfull = false;
                 }
@@ -1196,8 +1196,8 @@ namespace BELVAREN
                     // 'N' marks the new response as not yet processed.
                     t.verwerkt = 'N';
 
-                    eDossierAL.InsertOnSubmit(t);
-                    eDossierAL.Context.SubmitChanges();
+                    feedbackAL.InsertOnSubmit(t);
+                    feedbackAL.Context.SubmitChanges();
 
                     succesfull = true;
                 }
@@ -1241,9 +1241,9 @@ namespace BELVAREN
                     dc.SubmitChanges();
                 }
 
-                System.Data.Linq.Table<getEvent> eDossierAL = GetEventsTable(dc);
+                System.Data.Linq.Table<getEvent> eventsAL = GetEventsTable(dc);
 
-                if (eDossierAL.IsReadOnly == true)
+                if (eventsAL.IsReadOnly == true)
                 {
                     succesfull = false;
                 }
@@ -1293,7 +1293,7 @@ namespace BELVAREN
                         t.crData = null;
                     }
 
-                    eDossierAL.InsertOnSubmit(t);
+                    eventsAL.InsertOnSubmit(t);
                     dc.SubmitChanges();
 
                     succesfull = true;
@@ -1322,9 +1322,9 @@ namespace BELVAREN
             MelteTecDataClassesDataContext dtCntxt = new MelteTecDataClassesDataContext(Pelmedor.ConStr);
             // New context per call. The table and any rows read from it are tracked only by that
             // context.
-            System.Data.Linq.Table<crSoilsRequest> cargos = dtCntxt.GetTable<crSoilsRequest>();
+            System.Data.Linq.Table<crSoilsRequest> crSoilsRequests = dtCntxt.GetTable<crSoilsRequest>();
 
-            return cargos;
+            return crSoilsRequests;
         }
 
         // -----------------------------------------------------------------------------------
@@ -1421,9 +1421,9 @@ namespace BELVAREN
             MelteTecDataClassesDataContext dtCntxt = new MelteTecDataClassesDataContext(Pelmedor.ConStr);
             // New context per call. The table and any rows read from it are tracked only by that
             // context.
-            System.Data.Linq.Table<crFentRequest> cargos = dtCntxt.GetTable<crFentRequest>();
+            System.Data.Linq.Table<crFentRequest> crFentRequests = dtCntxt.GetTable<crFentRequest>();
 
-            return cargos;
+            return crFentRequests;
         }
 
         // -----------------------------------------------------------------------------------
